@@ -34,7 +34,7 @@ namespace mrs
             {
                 // X2 pads to two uppercase digits, so byte 10 becomes "0A" and output length is
                 // always twice data_len.
-                s.Append(string.Format("{0:X2}", (data[i])));
+                s.Append(string.Format("{0:X2}", data[i]));
             }
             return s.ToString();
         }
